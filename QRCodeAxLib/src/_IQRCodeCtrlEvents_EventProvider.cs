@@ -18,11 +18,11 @@ namespace QRCodeAxLib
         private void Init()
         {
             IConnectionPoint connectionPoint = null;
-            Guid g = new Guid(new byte[] { 0xb9, 0xa6, 0xe1, 0x51, 0xee, 0xe0, 2, 0x4d, 0x91, 0x21, 0x59, 0x17, 0xd5, 0xc5, 0x5d, 0xf2 });
+            Guid g = typeof(_IQRCodeCtrlEvents).GUID;
             // A failing HRESULT, such as no connection point for this interface id, is thrown as a
             // COMException before the connection point or sink list are assigned.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
